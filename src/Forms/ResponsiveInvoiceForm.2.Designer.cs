@@ -778,6 +778,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
 
             dtpBillingTo.Name = "dtpBillingTo";
             dtpBillingTo.ValueChanged += dtpBillingTo_ValueChanged;
+            dtpBillingTo.KeyDown += dtpBillingTo_KeyDown;
             // 
             // lblBillTo
             // 

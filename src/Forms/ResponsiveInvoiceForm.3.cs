@@ -1,11 +1,8 @@
 using System.Data;
 using System.Globalization;
 using System.Xml.Serialization;
-using talvaVex.BRIDENIX.xRechnung.FeatureManager;
 using talvaVex.BRIDENIX.xRechnung.Model;
-using talvaVex.BRIDENIX.xRechnung.Model.Type;
 using talvaVex.BRIDENIX.xRechnung.Model.ViewModel;
-using talvaVex.BRIDENIX.xRechnung.Util;
 
 namespace talvaVex.BRIDENIX.xRechnung.Forms
 {

@@ -1,10 +1,7 @@
-using talvaVex.BRIDENIX.xRechnung.Constants;
 using talvaVex.BRIDENIX.xRechnung.Controls;
-using talvaVex.BRIDENIX.xRechnung.Helpers;
 using talvaVex.BRIDENIX.xRechnung.Model;
 using talvaVex.BRIDENIX.xRechnung.Model.ViewModel;
 using talvaVex.BRIDENIX.xRechnung.Resources;
-using talvaVex.BRIDENIX.xRechnung.Services;
 using s2industries.ZUGFeRD;
 using System.Globalization;
 using System.Xml.Serialization;
@@ -552,5 +549,74 @@ public partial class ResponsiveInvoiceForm : Form
     {
         // Any change of the checkbox clears the validation error shown on the route ID.
         errorProvider.SetError(txtRouteId, "");
+    }
+
+    private void chkIssVATId_CheckedChanged(object sender, EventArgs e)
+    {
+        // Any change of the checkbox clears the validation error shown on the VAT ID.
+        errorProvider.SetError(txtIssVATId, "");
+    }
+
+    private void txtAdvanceAmt_KeyPress(object sender, KeyPressEventArgs e)
+    {
+        // Only digits, backspace, comma and period can be typed, as in the row controls' amount
+        // boxes.
+        if (!("0123456789\b,.".IndexOf(e.KeyChar) != -1))
+        {
+            e.Handled = true;
+        }
+    }
+
+    private void tabControl_DrawItem(object sender, DrawItemEventArgs e)
+    {
+        // Load sets OwnerDrawFixed, so each header's text is drawn here, the selected one on white.
+        var page = tabControl.TabPages[e.Index];
+        e.Graphics.FillRectangle(e.Index == tabControl.SelectedIndex ? Brushes.White : SystemBrushes.Control, e.Bounds);
+        TextRenderer.DrawText(e.Graphics, page.Text, e.Font, e.Bounds, page.ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+    }
+
+    /// <summary>
+    /// Brings the form back to its state after start: every box a user types into is emptied (the
+    /// read-only ones keep their text), all line item and discount rows go, the totals start again
+    /// from a new calculation model, and the date pickers and lists get the values they start with.
+    /// </summary>
+    private void btnReset_Click(object sender, EventArgs e)
+    {
+        void clearBoxes(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is TextBoxBase { ReadOnly: false } box)
+                    box.Clear();
+                clearBoxes(control);
+            }
+        }
+        clearBoxes(tabControl);
+        chkRouteId.Checked = false;
+        chkIssVATId.Checked = false;
+
+        foreach (Control row in flowLayoutPanelInvoice.Controls.OfType<eQLineItemControl>().ToList())
+            row.Dispose();
+        foreach (Control row in flowLayoutPanelDiscount.Controls.OfType<DiscountControl>().ToList())
+            row.Dispose();
+        invoicePointY = 50;
+        discountPointY = 50;
+        xRechnungCalcModel = new xRechnungCalcModel();
+        CalculateInvoice();
+
+        // Setting a value shows the date again, so the blank format of the optional dates comes
+        // after it.
+        foreach (var picker in new[] { dtpInvDate, dtpDueDate, dtpDeliveryDate, dtpBillingFrom, dtpBillingTo })
+            picker.Value = DateTime.Now;
+        dtpDeliveryDate.CustomFormat = " ";
+        dtpBillingFrom.CustomFormat = " ";
+        dtpBillingTo.CustomFormat = " ";
+
+        cmbInvoiceType.SelectedIndex = 0;
+        cmbIssLand.SelectedValue = "DE";
+        cmbLand.SelectedValue = "DE";
+        cmbPaymentMethod.SelectedIndex = 1;
+        lblErrLineItem.Visible = false;
+        errorProvider.Clear();
     }
 }

@@ -1,7 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using System.Xml.Serialization;
+using s2industries.ZUGFeRD;
+using talvaVex.BRIDENIX.xRechnung.Core.Mapping;
+using talvaVex.BRIDENIX.xRechnung.Model;
 
 namespace talvaVex.BRIDENIX.xRechnung.Forms
 {
@@ -409,6 +414,52 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             {
                 Console.WriteLine(ex.Message);
                 MessageBox.Show("Problem in XML Export");
+            }
+        }
+
+        private void btnCreateZugferd_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!validateMandatoryFields())
+                    return;
+
+                SaveFileDialog saveFileDialog = new SaveFileDialog();
+                saveFileDialog.RestoreDirectory = true;
+                saveFileDialog.Title = "Save ZUGFeRD";
+                saveFileDialog.Filter = "xml files (*.xml)|*.xml";
+                saveFileDialog.DefaultExt = "xml";
+                saveFileDialog.FileName = txtInvoiceNumber.Text + "_ZUGFeRD.xml";
+
+                if (saveFileDialog.ShowDialog() == DialogResult.Cancel)
+                    return;
+
+                // The UBL invoice is built as for Create XML, read back from a temporary file and
+                // mapped onto the ZUGFeRD descriptor.
+                string tempFile = Path.GetTempFileName();
+                Invoice invoice;
+                try
+                {
+                    PrepareXRechnung(tempFile);
+                    XmlSerializer reader = new XmlSerializer(typeof(Invoice));
+                    using (StreamReader file = new StreamReader(tempFile))
+                    {
+                        invoice = (Invoice)reader.Deserialize(file);
+                    }
+                }
+                finally
+                {
+                    File.Delete(tempFile);
+                }
+
+                string fileRoute = saveFileDialog.FileName;
+                ZugferdMapping.ToZugferd(invoice).Save(fileRoute, ZUGFeRDVersion.Version23, Profile.Comfort);
+                MessageBox.Show("ZUGFeRD is Exported");
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+                MessageBox.Show("Problem in ZUGFeRD Export");
             }
         }
     }

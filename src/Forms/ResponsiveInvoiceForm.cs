@@ -1,18 +1,13 @@
 using talvaVex.BRIDENIX.xRechnung.Core;
-using talvaVex.BRIDENIX.xRechnung.Logic;
-using talvaVex.BRIDENIX.xRechnung.Logic.Tabs;
-using talvaVex.BRIDENIX.xRechnung.Core.FormBaseFunctions;
 using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Threading;
 using System.Windows.Forms;
-using static talvaVex.BRIDENIX.xRechnung.Core.Encryption;
 using s2industries.ZUGFeRD;
 using talvaVex.BRIDENIX.xRechnung.Core.Mapping;
 using talvaVex.BRIDENIX.xRechnung.Core.Utilities;
 using talvaVex.BRIDENIX.xRechnung.Resources;
-using talvaVex.BRIDENIX.xRechnung.Logic.XML;
 using talvaVex.BRIDENIX.xRechnung.Model;
 using static System.Net.Mime.MediaTypeNames;
 using System.Security.Cryptography.X509Certificates;
