@@ -68,6 +68,40 @@ public class ExportImportTests
         Assert.False(File.Exists(path));
         Assert.Equal(FormDriver.Resource.GetString("ValidStreet"), driver.Get<ErrorProvider>("errorProvider").GetError(driver.Box("txtStreet")));
         Assert.Equal(1, driver.Tabs.SelectedIndex);
+
+        driver.Box("txtStreet").Text = "Rathausplatz 1";
+        driver.Get<ComboBox>("cmbPaymentMethod").SelectedValue = 59;
+        Assert.Empty(driver.ClickThroughDialogs("btnCreateXML", path));
+        Assert.False(File.Exists(path));
+        Assert.Equal(FormDriver.Resource.GetString("ValidPaymandate"), driver.Get<ErrorProvider>("errorProvider").GetError(driver.Box("txtPayMandateRefNo")));
+        Assert.Equal(3, driver.Tabs.SelectedIndex);
+    }
+
+    [Fact]
+    public void CreateXml_DirectDebitWithPeriod_WritesMandateCreditorIdAndPeriod()
+    {
+        using var driver = new FormDriver();
+        driver.FillInvoice();
+        driver.Get<ComboBox>("cmbPaymentMethod").SelectedValue = 59;
+        driver.Box("txtPayMandateRefNo").Text = "MANDATE-7";
+        driver.Box("txtPayCreditorId").Text = "DE98ZZZ09999999999";
+        driver.Box("txtPayIBAN1").Text = "DE89370400440532013000";
+        driver.Get<DateTimePicker>("dtpBillingFrom").Value = new DateTime(2026, 11, 1);
+        driver.Get<DateTimePicker>("dtpBillingTo").Value = new DateTime(2026, 11, 30);
+        var path = NewPath();
+
+        driver.ClickThroughDialogs("btnCreateXML", path);
+
+        var xml = XDocument.Load(path).Root;
+        var payment = xml.Element(Cac + "PaymentMeans");
+        Assert.Equal("59", (string)payment.Element(Cbc + "PaymentMeansCode"));
+        Assert.Null(payment.Element(Cac + "PayeeFinancialAccount"));
+        Assert.Equal("MANDATE-7", (string)payment.Element(Cac + "PaymentMandate").Element(Cbc + "ID"));
+        Assert.Equal("DE89370400440532013000", (string)payment.Element(Cac + "PaymentMandate").Element(Cac + "PayerFinancialAccount").Element(Cbc + "ID"));
+        var creditorId = xml.Element(Cac + "AccountingSupplierParty").Descendants(Cbc + "ID").Single(id => (string)id.Attribute("schemeID") == "SEPA");
+        Assert.Equal("DE98ZZZ09999999999", (string)creditorId);
+        Assert.Equal("2026-11-30", (string)xml.Element(Cac + "InvoicePeriod").Element(Cbc + "EndDate"));
+        Assert.Equal("", driver.Box("txtPayIBAN2").Text);
     }
 
     [Fact]
@@ -94,6 +128,19 @@ public class ExportImportTests
         Assert.Equal("Material", FormDriver.Part<TextBox>(driver.Rows("InvoiceItemControl")[1], "txtDesignation").Text);
         Assert.Equal("208,35", driver.Box("txtTotalNet").Text);
         Assert.Equal("244,16", driver.Box("txtInvAmountDue").Text);
+    }
+
+    [Fact]
+    public void Import_OfAFileThatIsNoInvoice_ReportsTheProblem()
+    {
+        using var driver = new FormDriver();
+        var path = NewPath();
+        File.WriteAllText(path, "<Order/>");
+
+        var messages = driver.ClickThroughDialogs("btnImport", path);
+
+        Assert.Equal(new[] { "Problem in XML Import" }, messages);
+        Assert.Equal("", driver.Box("txtInvoiceNumber").Text);
     }
 
     [Fact]

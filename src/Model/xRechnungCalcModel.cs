@@ -42,26 +42,17 @@ public class xRechnungDiscountCalcModel
     public decimal VATAmount { get; set; }
 }
 
-/// <summary>The 19 % line of the VAT breakdown.</summary>
-public class VAT19CalcModel
+/// <summary>One line of the VAT breakdown: a rate, the net amount taxed at it and its VAT.</summary>
+public abstract class VATCalcModel
 {
     public int Rate { get; set; }
     public decimal TotalNet { get; set; }
     public decimal TotalVAT { get; set; }
 }
 
-/// <summary>The 7 % line of the VAT breakdown.</summary>
-public class VAT07CalcModel
-{
-    public int Rate { get; set; }
-    public decimal TotalNet { get; set; }
-    public decimal TotalVAT { get; set; }
-}
+public class VAT19CalcModel : VATCalcModel { }
 
-/// <summary>The 0 % line of the VAT breakdown, which also collects every other rate.</summary>
-public class VAT00CalcModel
-{
-    public int Rate { get; set; }
-    public decimal TotalNet { get; set; }
-    public decimal TotalVAT { get; set; }
-}
+public class VAT07CalcModel : VATCalcModel { }
+
+/// <summary>The 0 % line, which also collects every rate other than 19 and 7.</summary>
+public class VAT00CalcModel : VATCalcModel { }
