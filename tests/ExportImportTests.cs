@@ -109,6 +109,7 @@ public class ExportImportTests
     {
         using var driver = new FormDriver();
         driver.FillInvoice();
+        driver.Box("txtAdvanceAmt").Text = "44,16";
         var path = NewPath();
         driver.ClickThroughDialogs("btnCreateXML", path);
         driver.Box("txtInvoiceNumber").Text = "OTHER-1";
@@ -127,7 +128,9 @@ public class ExportImportTests
         Assert.Single(driver.Rows("DiscountControl"));
         Assert.Equal("Material", FormDriver.Part<TextBox>(driver.Rows("InvoiceItemControl")[1], "txtDesignation").Text);
         Assert.Equal("208,35", driver.Box("txtTotalNet").Text);
-        Assert.Equal("244,16", driver.Box("txtInvAmountDue").Text);
+        Assert.Equal("200,00", driver.Box("txtInvAmountDue").Text);
+        Assert.Equal(244.16m, driver.Form.GetxRechnung().TotalGross);
+        Assert.Equal(200m, driver.Form.GetxRechnung().TotalAmountDue);
     }
 
     [Fact]

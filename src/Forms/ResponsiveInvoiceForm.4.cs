@@ -363,7 +363,7 @@ public partial class ResponsiveInvoiceForm : Form
 
                 // On import these values are taken from the file rather than recalculated.
                 xRechnungCalcModel.AdvanceAmount = invoiceObj.LegalMonetaryTotal.PrepaidAmount.Value;
-                xRechnungCalcModel.TotalGross = invoiceObj.LegalMonetaryTotal.PayableAmount.Value;
+                xRechnungCalcModel.TotalGross = invoiceObj.LegalMonetaryTotal.TaxInclusiveAmount.Value;
 
                 //Invoice Total
                 txtTotalSum.Text = invoiceObj.LegalMonetaryTotal.LineExtensionAmount.Value.ToString("n2");
