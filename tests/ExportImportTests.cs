@@ -110,6 +110,7 @@ public class ExportImportTests
         using var driver = new FormDriver();
         driver.FillInvoice();
         driver.Box("txtAdvanceAmt").Text = "44,16";
+        driver.Get<ComboBox>("cmbIssLand").SelectedValue = "AT";
         var path = NewPath();
         driver.ClickThroughDialogs("btnCreateXML", path);
         driver.Box("txtInvoiceNumber").Text = "OTHER-1";
@@ -131,6 +132,16 @@ public class ExportImportTests
         Assert.Equal("200,00", driver.Box("txtInvAmountDue").Text);
         Assert.Equal(244.16m, driver.Form.GetxRechnung().TotalGross);
         Assert.Equal(200m, driver.Form.GetxRechnung().TotalAmountDue);
+        Assert.Equal("DE", driver.Get<ComboBox>("cmbLand").SelectedValue);
+        Assert.Equal("AT", driver.Get<ComboBox>("cmbIssLand").SelectedValue);
+
+        driver.Box("txtInvoiceNumber").Text = "";
+        driver.ClickThroughDialogs("btnImport", path);
+
+        Assert.Equal(2, driver.Rows("InvoiceItemControl").Length);
+        Assert.Single(driver.Rows("DiscountControl"));
+        Assert.Equal(2, driver.Form.GetxRechnung().Items.Count);
+        Assert.Single(driver.Form.GetxRechnung().Discounts);
     }
 
     [Fact]

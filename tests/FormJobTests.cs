@@ -85,6 +85,8 @@ public class FormJobTests
         Assert.Equal("40,21", driver.Box("txtTotalVAT").Text);
         Assert.Equal("271,71", driver.Box("txtTotalGross").Text);
         Assert.Equal("31,50", driver.Box("txtTotalNET7").Text);
+        FormDriver.Part<TextBox>(second, "txtItemQuantity").Text = " 3 ";
+        Assert.Equal("271,71", driver.Box("txtTotalGross").Text);
 
         FormDriver.Part<Button>(first, "btnDeletePosition").PerformClick();
 
@@ -107,6 +109,8 @@ public class FormJobTests
         Assert.Equal("180,00", driver.Box("txtTotalNet").Text);
         Assert.Equal("34,20", driver.Box("txtTotalVAT").Text);
         Assert.Equal("180,00", driver.Box("txtTotalNET19").Text);
+        FormDriver.Part<TextBox>(discount, "txtDiscPercentage").Text = " 10";
+        Assert.Equal("180,00", driver.Box("txtTotalNet").Text);
         Assert.True(baseAmount.ReadOnly);
         FormDriver.Part<CheckBox>(discount, "chkChangeBasicAmt").Checked = true;
         Assert.False(baseAmount.ReadOnly);

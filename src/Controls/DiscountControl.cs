@@ -24,7 +24,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             // This captures the thread culture at construction time, so decimal and group
             // separators follow that culture.
             numberFormatPrecision = Thread.CurrentThread.CurrentCulture.NumberFormat;
-            numberStyles = NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands;
+            numberStyles = NumberStyles.Number;
         }
 
         private void chkChangeBasicAmt_CheckedChanged(object sender, EventArgs e)
@@ -45,9 +45,8 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
         {
             var discount = (xRechnungDiscountCalcModel)this.Tag;
 
-            // The TryParse checks use the current culture with default number styles, while the
-            // parses below use the culture's format with AllowThousands, so text that passes here
-            // can still be parsed differently below.
+            // The TryParse checks and the parses below both use the current culture's default
+            // styles, so text that passes here parses below.
             if (txtDiscbasicamtNET.Text.Length > 0 && decimal.TryParse(txtDiscbasicamtNET.Text, out _)
                 && txtDiscPercentage.Text.Length > 0 &&
                 decimal.TryParse(txtDiscPercentage.Text, out _))
@@ -81,6 +80,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             }
             else
             {
+                txtDiscAmountNET.Clear();
                 discount.TotalNet = decimal.Zero;
                 discount.VATAmount = decimal.Zero;
             }
@@ -148,6 +148,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             }
 
             this.Parent.Controls.Remove(this);
+            this.Dispose();
         }
 
         private void txtDiscPercentage_KeyPress(object sender, KeyPressEventArgs e)

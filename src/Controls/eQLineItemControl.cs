@@ -23,7 +23,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             // The culture is captured once at construction. A later culture change does not affect
             // parsing here.
             numberFormatPrecision = Thread.CurrentThread.CurrentCulture.NumberFormat;
-            numberStyles = NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands;
+            numberStyles = NumberStyles.Number;
         }
 
         private void btnDeletePosition_Click(object sender, EventArgs e)
@@ -46,6 +46,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             }
             // Removing the control last keeps Parent valid for the loop above.
             Parent.Controls.Remove(this);
+            Dispose();
         }
 
         private void txtItemQuantity_TextChanged(object sender, EventArgs e)
@@ -83,8 +84,8 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
         {
             var calc = (xRechnungItemCalcModel)Tag;
             calc.ItemNumber = txtItemNo.Text;
-            // The TryParse checks use the current culture's default styles, while the parses below
-            // use the narrower styles from the constructor.
+            // The TryParse checks and the parses below both use the current culture's default
+            // styles, so text that passes here parses below.
             if (txtItemQuantity.Text.Length > 0 && decimal.TryParse(txtItemQuantity.Text, out _) && txtUnitPriceNet.Text.Length > 0 && decimal.TryParse(txtUnitPriceNet.Text, out _))
             {
                 var quantity = decimal.Parse(txtItemQuantity.Text, numberStyles, numberFormatPrecision);
@@ -114,7 +115,9 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             else
             {
                 // Empty or unparsable input counts the line as zero, so invoice totals still
-                // update.
+                // update, and the line's own amounts are cleared.
+                txtTotPrice.Clear();
+                txtTotalPriceGross.Clear();
                 calc.TotalPriceNet = decimal.Zero;
                 calc.TotalPriceGross = decimal.Zero;
                 calc.VATAmount = decimal.Zero;

@@ -22,7 +22,7 @@ public partial class ResponsiveInvoiceForm : Form
         
         cmbIssLand.DisplayMember = "Name";
         cmbIssLand.ValueMember = "Code";
-        cmbIssLand.DataSource = countryList;
+        cmbIssLand.DataSource = new BindingSource(countryList, null);
     }
 
     private void loadVATCategory()
@@ -220,7 +220,8 @@ public partial class ResponsiveInvoiceForm : Form
                 // to clear all previous invoice line controls
                 foreach (Control control in tabInvoiceItem.Controls.Find("InvoiceItemControl", true))
                 {
-                    tabInvoiceItem.Controls.Remove(control);
+                    xRechnungCalcModel.Items.Remove((xRechnungItemCalcModel)control.Tag);
+                    flowLayoutPanelInvoice.Controls.Remove(control);
                 }
 
                 // Each imported line gets a new row control and a new model item with its own
@@ -287,7 +288,8 @@ public partial class ResponsiveInvoiceForm : Form
                 {
                     foreach (Control control in tabDiscount.Controls.Find("DiscountControl", true))
                     {
-                        tabDiscount.Controls.Remove(control);
+                        xRechnungCalcModel.Discounts.Remove((xRechnungDiscountCalcModel)control.Tag);
+                        flowLayoutPanelDiscount.Controls.Remove(control);
                     }
 
                     foreach (AllowanceCharge invoicediscount in invoiceObj.AllowanceCharge)

@@ -378,7 +378,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
 
             if (txtAdvanceAmt.Text.Length > 0 && !decimal.TryParse(txtAdvanceAmt.Text, out decimal_tryParse))
             {
-                errorProvider.SetError(txtAdvanceAmt, Resources.Resource.ValidInvoiceNumber);
+                errorProvider.SetError(txtAdvanceAmt, Resources.Resource.ValidAdvanceAmt);
                 txtAdvanceAmt.Focus();
                 return result;
             }

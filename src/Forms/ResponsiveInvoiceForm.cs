@@ -300,10 +300,10 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             // the language. With "de-DE", "1.234,56" reads as 1234.56. With "en-US", the same text
             // is refused, because the thousands separator there is a comma.
             numberFormatPrecision = Thread.CurrentThread.CurrentCulture.NumberFormat;
-            // These styles allow only digits, the decimal point and thousands separators. A
-            // leading minus sign, a currency symbol, or spaces before or after the number make
-            // parsing fail, so negative amounts cannot be entered this way.
-            numberStyles = NumberStyles.AllowDecimalPoint | NumberStyles.AllowThousands;
+            // These are the default styles of decimal.TryParse: digits, the decimal point, thousands
+            // separators, a sign and spaces before or after the number; a currency symbol makes
+            // parsing fail.
+            numberStyles = NumberStyles.Number;
 
             var customButton = new RoundedButton();
 
