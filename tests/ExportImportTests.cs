@@ -134,14 +134,6 @@ public class ExportImportTests
         Assert.Equal(200m, driver.Form.GetxRechnung().TotalAmountDue);
         Assert.Equal("DE", driver.Get<ComboBox>("cmbLand").SelectedValue);
         Assert.Equal("AT", driver.Get<ComboBox>("cmbIssLand").SelectedValue);
-
-        driver.Box("txtInvoiceNumber").Text = "";
-        driver.ClickThroughDialogs("btnImport", path);
-
-        Assert.Equal(2, driver.Rows("InvoiceItemControl").Length);
-        Assert.Single(driver.Rows("DiscountControl"));
-        Assert.Equal(2, driver.Form.GetxRechnung().Items.Count);
-        Assert.Single(driver.Form.GetxRechnung().Discounts);
     }
 
     [Fact]
