@@ -158,7 +158,7 @@ public class ExportImportTests
         driver.Box("txtAdvanceAmt").Text = "44,16";
         var path = NewPath();
 
-        var messages = driver.ClickThroughDialogs("btnCreateZugfred", path);
+        var messages = driver.ClickThroughDialogs("btnCreateZugferd", path);
 
         Assert.Equal(new[] { "ZUGFeRD is Exported" }, messages);
         var xml = XDocument.Load(path).Root;

@@ -257,7 +257,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             labelVersion = new Label();
             btnImport = new Core.Utilities.RoundedButton();
             btnCreateXML = new Core.Utilities.RoundedButton();
-            btnCreateZugfred = new Core.Utilities.RoundedButton();
+            btnCreateZugferd = new Core.Utilities.RoundedButton();
             ((System.ComponentModel.ISupportInitialize)errorProvider).BeginInit();
             tableLayoutPanelMain.SuspendLayout();
             tabControl.SuspendLayout();
@@ -497,7 +497,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             tableLayoutPanelMain.Controls.Add(labelVersion, 3, 4);
             tableLayoutPanelMain.Controls.Add(btnImport, 3, 0);
             tableLayoutPanelMain.Controls.Add(btnCreateXML, 2, 3);
-            tableLayoutPanelMain.Controls.Add(btnCreateZugfred, 3, 3);
+            tableLayoutPanelMain.Controls.Add(btnCreateZugferd, 3, 3);
             tableLayoutPanelMain.Name = "tableLayoutPanelMain";
             // 
             // tabControl
@@ -2465,17 +2465,17 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             btnCreateXML.UseVisualStyleBackColor = false;
             btnCreateXML.Click += btnCreateXML_Click;
             // 
-            // btnCreateZugfred
+            // btnCreateZugferd
             // 
-            btnCreateZugfred.BackColor = Color.FromArgb(57, 150, 246);
-            btnCreateZugfred.FlatAppearance.BorderColor = Color.FromArgb(57, 150, 246);
-            btnCreateZugfred.FlatAppearance.BorderSize = 0;
-            resources.ApplyResources(btnCreateZugfred, "btnCreateZugfred");
+            btnCreateZugferd.BackColor = Color.FromArgb(57, 150, 246);
+            btnCreateZugferd.FlatAppearance.BorderColor = Color.FromArgb(57, 150, 246);
+            btnCreateZugferd.FlatAppearance.BorderSize = 0;
+            resources.ApplyResources(btnCreateZugferd, "btnCreateZugferd");
 
-            btnCreateZugfred.ForeColor = Color.White;
-            btnCreateZugfred.Name = "btnCreateZugfred";
-            btnCreateZugfred.UseVisualStyleBackColor = false;
-            btnCreateZugfred.Click += btnCreateZugferd_Click;
+            btnCreateZugferd.ForeColor = Color.White;
+            btnCreateZugferd.Name = "btnCreateZugferd";
+            btnCreateZugferd.UseVisualStyleBackColor = false;
+            btnCreateZugferd.Click += btnCreateZugferd_Click;
             // 
             // ResponsiveInvoiceForm
             // 

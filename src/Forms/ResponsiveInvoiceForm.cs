@@ -273,7 +273,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
         private RoundedButton btnOptBillerContact;
         private RoundedButton btnAddInvoiceItem;
         private RoundedButton btnAddDiscount;
-        private RoundedButton btnCreateZugfred;
+        private RoundedButton btnCreateZugferd;
 
         private int invoicePointY = 50; // Start position for InvoiceItem controls
         private int discountPointY = 50; // Start position for DiscountItems controls
