@@ -65,7 +65,6 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
                 txtDiscAmountNET.Text = netAmount.ToString("n2");
                 discount.TotalNet = netAmount;
 
-                decimal vatAmount = default;
                 // With no VAT rate chosen, the model's VAT and VATAmount keep their previous
                 // values while the net amount is updated.
                 if (cmbDiscVAT.SelectedItem != null)
@@ -74,8 +73,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
                     discount.VAT = vat;
                     // The VAT amount is not rounded here, unlike the net amount. Example: 9.26 at
                     // 19 gives 1.7594.
-                    vatAmount = netAmount * ((decimal)vat / 100);
-                    discount.VATAmount = vatAmount;
+                    discount.VATAmount = netAmount * ((decimal)vat / 100);
                 }
             }
             else

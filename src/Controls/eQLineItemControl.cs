@@ -91,8 +91,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
                 var quantity = decimal.Parse(txtItemQuantity.Text, numberStyles, numberFormatPrecision);
                 var unitpricenet = decimal.Parse(txtUnitPriceNet.Text, numberStyles, numberFormatPrecision);
                 var totalnet = quantity * unitpricenet;
-                var formatedtotnet = totalnet.ToString("n2");
-                txtTotPrice.Text = formatedtotnet;
+                txtTotPrice.Text = totalnet.ToString("n2");
                 decimal vatamount = 0;
                 if (cmbVAT.SelectedItem != null)
                 {
@@ -107,8 +106,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
                 // by a cent from the sum of the separately rounded TotalPriceNet and VATAmount.
                 var gross = Math.Round(totalnet + vatamount, 2, MidpointRounding.AwayFromZero);
                 calc.VATAmount = Math.Round(vatamount, 2, MidpointRounding.AwayFromZero);
-                var formatedgross = gross.ToString("n2");
-                txtTotalPriceGross.Text = formatedgross;
+                txtTotalPriceGross.Text = gross.ToString("n2");
                 calc.TotalPriceNet = Math.Round(totalnet, 2, MidpointRounding.AwayFromZero);
                 calc.TotalPriceGross = Math.Round(gross, 2, MidpointRounding.AwayFromZero);
             }

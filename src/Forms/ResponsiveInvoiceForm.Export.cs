@@ -16,7 +16,6 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
         private bool validateMandatoryFields()
         {
             bool result = false;
-            decimal decimal_tryParse;
 
             if (string.IsNullOrEmpty(txtInvoiceNumber.Text))
             {
@@ -258,7 +257,6 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             }
 
             lblErrLineItem.Visible = false;
-            List<InvoiceLine> lstInvItem = new List<InvoiceLine>();
             var entryLine = tabInvoiceItem.Controls.Find("InvoiceItemControl", true);
             if (entryLine.Length == 0)
             {
@@ -288,7 +286,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 }
                 else
                 {
-                    if (!decimal.TryParse(ctrlQuantity.Text, out decimal_tryParse))
+                    if (!decimal.TryParse(ctrlQuantity.Text, out _))
                     {
                         errorProvider.SetError(ctrlQuantity, Resources.Resource.ValidItemQty);
                         ctrlQuantity.Focus();
@@ -307,7 +305,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 }
                 else
                 {
-                    if (!decimal.TryParse(ctrlUnitPrice.Text, out decimal_tryParse))
+                    if (!decimal.TryParse(ctrlUnitPrice.Text, out _))
                     {
                         errorProvider.SetError(ctrlUnitPrice, Resources.Resource.ValidUnitprice);
                         ctrlUnitPrice.Focus();
@@ -322,7 +320,6 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             {
                 tabControl.SelectTab(5);
             }
-            List<AllowanceCharge> lstDiscount = new List<AllowanceCharge>();
             var discountLine = tabDiscount.Controls.Find("DiscountControl", true);
 
             foreach (var discountControl in discountLine)
@@ -336,7 +333,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 }
                 else
                 {
-                    if (!decimal.TryParse(ctrlDiscbasicamtNET.Text, out decimal_tryParse))
+                    if (!decimal.TryParse(ctrlDiscbasicamtNET.Text, out _))
                     {
                         errorProvider.SetError(ctrlDiscbasicamtNET, Resources.Resource.ValidDiscbasicamt);
                         ctrlDiscbasicamtNET.Focus();
@@ -355,7 +352,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 }
                 else
                 {
-                    if (!decimal.TryParse(ctrlDiscPercentage.Text, out decimal_tryParse))
+                    if (!decimal.TryParse(ctrlDiscPercentage.Text, out _))
                     {
                         errorProvider.SetError(ctrlDiscPercentage, Resources.Resource.ValidDiscPercentage);
                         ctrlDiscPercentage.Focus();
@@ -376,7 +373,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                     errorProvider.SetError(ctrlDiscReason, "");
             }
 
-            if (txtAdvanceAmt.Text.Length > 0 && !decimal.TryParse(txtAdvanceAmt.Text, out decimal_tryParse))
+            if (txtAdvanceAmt.Text.Length > 0 && !decimal.TryParse(txtAdvanceAmt.Text, out _))
             {
                 errorProvider.SetError(txtAdvanceAmt, Resources.Resource.ValidAdvanceAmt);
                 txtAdvanceAmt.Focus();
@@ -406,8 +403,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 if (saveFileDialog.ShowDialog() == DialogResult.Cancel)
                     return;
 
-                string fileRoute = saveFileDialog.FileName;
-                PrepareXRechnung(fileRoute);
+                PrepareXRechnung(saveFileDialog.FileName);
                 MessageBox.Show("XML is Exported");
             }
             catch (Exception ex)
@@ -452,8 +448,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                     File.Delete(tempFile);
                 }
 
-                string fileRoute = saveFileDialog.FileName;
-                ZugferdMapping.ToZugferd(invoice).Save(fileRoute, ZUGFeRDVersion.Version23, Profile.Comfort);
+                ZugferdMapping.ToZugferd(invoice).Save(saveFileDialog.FileName, ZUGFeRDVersion.Version23, Profile.Comfort);
                 MessageBox.Show("ZUGFeRD is Exported");
             }
             catch (Exception ex)

@@ -6,7 +6,6 @@ using s2industries.ZUGFeRD;
 using System.Globalization;
 using System.Xml.Serialization;
 using Invoice = talvaVex.BRIDENIX.xRechnung.Model.Invoice;
-using XRechnung = talvaVex.BRIDENIX.xRechnung;
 
 namespace talvaVex.BRIDENIX.xRechnung.Forms;
 
@@ -73,7 +72,7 @@ public partial class ResponsiveInvoiceForm : Form
 
 
             XmlSerializer reader =
-                new XmlSerializer(typeof(XRechnung.Model.Invoice));
+                new XmlSerializer(typeof(Invoice));
 
             using (StreamReader file = new StreamReader(fileDialog.FileName))
             {
@@ -272,7 +271,7 @@ public partial class ResponsiveInvoiceForm : Form
                     ((TextBox)invoiceItemTbleRow.Controls.Find("txtUnitPriceNet", true)[0]).Text =
                         invoiceLine.Price?.PriceAmount?.Value.ToString();
                     ((TextBox)invoiceItemTbleRow.Controls.Find("txtDescription", true)[0]).Text =
-                        invoiceLine.Item?.Description?.ToString();
+                        invoiceLine.Item?.Description;
                     ((ComboBox)invoiceItemTbleRow.Controls.Find("cmbVAT", true)[0]).SelectedItem =
                         invoiceLine.Item?.ClassifiedTaxCategory?.Percent.ToString();
 
@@ -496,7 +495,7 @@ public partial class ResponsiveInvoiceForm : Form
         
         // The advance is only replaced when the box holds a number. Otherwise the stored
         // AdvanceAmount, such as the prepaid amount from an import, stays in use.
-        if (!string.IsNullOrEmpty(txtAdvanceAmt.Text) && decimal.TryParse(txtAdvanceAmt.Text, out var result))
+        if (!string.IsNullOrEmpty(txtAdvanceAmt.Text) && decimal.TryParse(txtAdvanceAmt.Text, out _))
         {
             var advanceAmount = decimal.Parse(txtAdvanceAmt.Text, numberStyles, numberFormatPrecision);
             xRechnungCalcModel.AdvanceAmount = Math.Round(advanceAmount, 2, MidpointRounding.AwayFromZero);

@@ -24,7 +24,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 {
                     ID = new()
                     {
-                        Value = string.IsNullOrEmpty(txtAccPayNumber.Text) ? null : txtAccPayNumber.Text.ToString()
+                        Value = string.IsNullOrEmpty(txtAccPayNumber.Text) ? null : txtAccPayNumber.Text
                     }
                 });
             }
@@ -79,10 +79,8 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             // PaymentMeans
             var PaymentMeans = new PaymentMeans();
 
-            int PaymentId;
-            PaymentId = Convert.ToInt32(cmbPaymentMethod.SelectedValue);
             // Throws OverflowException if the selected code is outside 0 to 255.
-            PaymentMeans.PaymentMeansCode = Convert.ToByte(PaymentId.ToString());
+            PaymentMeans.PaymentMeansCode = Convert.ToByte(cmbPaymentMethod.SelectedValue);
 
             if (Convert.ToInt32(cmbPaymentMethod.SelectedValue) == 59) // SEPA direct debit
             {
@@ -151,7 +149,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             }
 
             // CustomizationID selects the XRechnung 3.0 rules and ProfileID the Peppol billing
-            // process; both are fixed strings. ushort.Parse throws for a negative type code.
+            // process; both are fixed strings. Convert.ToUInt16 throws for a negative type code.
             // InvoicePeriod and Delivery are included only when their date picker's CustomFormat
             // is non-blank, so the CustomFormat is what marks a date as entered. The period end is
             // taken from dtpBillingTo without its own check. The buyer's EndpointID and Country
@@ -167,7 +165,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 } : null,
                 IssueDate = dtpInvDate.Value,
                 DueDate = dtpDueDate.Value,
-                InvoiceTypeCode = ushort.Parse(Convert.ToInt32(cmbInvoiceType.SelectedValue).ToString()),
+                InvoiceTypeCode = Convert.ToUInt16(cmbInvoiceType.SelectedValue),
                 Note = string.IsNullOrEmpty(txtRemarks.Text) ? null : txtRemarks.Text,
                 DocumentCurrencyCode = "EUR",
                 BuyerReference = txtRouteId.Text,
@@ -187,7 +185,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 {
                     ID = new()
                     {
-                        Value = string.IsNullOrEmpty(txtContract.Text) ? null : txtContract.Text.ToString()
+                        Value = string.IsNullOrEmpty(txtContract.Text) ? null : txtContract.Text
                     }
                 } : null,
 
@@ -232,7 +230,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                         ? null : new()
                         {
                             RegistrationName = string.IsNullOrEmpty(txtInvoiceIssuer.Text) ? null : txtInvoiceIssuer.Text,
-                            CompanyID = string.IsNullOrEmpty(txtCommRegNumber.Text) ? null : txtCommRegNumber.Text.ToString(),
+                            CompanyID = string.IsNullOrEmpty(txtCommRegNumber.Text) ? null : txtCommRegNumber.Text,
                             CompanyLegalForm = string.IsNullOrEmpty(txtOthLegalInformation.Text) ? null : txtOthLegalInformation.Text
                         },
                         Contact = string.IsNullOrEmpty(txtBillContact.Text) &&
@@ -315,7 +313,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 AllowanceCharge allowanceCharge = new AllowanceCharge()
                 {
                     ChargeIndicator =
-                    Convert.ToBoolean((dcItem.Controls.Find("chkChangeBasicAmt", true)[0] as CheckBox).Checked),
+                    (dcItem.Controls.Find("chkChangeBasicAmt", true)[0] as CheckBox).Checked,
                     AllowanceChargeReason =
                     (dcItem.Controls.Find("txtDiscReason", true)[0] as TextBox).Text,
                     MultiplierFactorNumeric =
@@ -586,10 +584,9 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
 
             XmlSerializer xsSubmit = new XmlSerializer(typeof(Invoice));
 
-            var xml = filePath;
             // StreamWriter(string) replaces an existing file and writes UTF-8 without a byte order
             // mark. If Serialize throws, the file is left truncated or partial.
-            using (var sww = new StreamWriter(xml))
+            using (var sww = new StreamWriter(filePath))
             {
                 xsSubmit.Serialize(sww, invoice, namespaces);
             }
@@ -600,13 +597,13 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
         /// follows the culture data on the machine. It is sorted by English name, with the ISO
         /// two-letter region code as Code.
         /// </summary>
-        private List<talvaVex.BRIDENIX.xRechnung.Model.ViewModel.CountryModel> GetCountryList()
+        private List<CountryModel> GetCountryList()
         {
             var countries = CultureInfo.GetCultures(CultureTypes.SpecificCultures)
                            .Select(c => new RegionInfo(c.Name))
                            .Distinct()
                            .OrderBy(c => c.EnglishName)
-                           .Select(r => new talvaVex.BRIDENIX.xRechnung.Model.ViewModel.CountryModel()
+                           .Select(r => new CountryModel()
                            {
                                Code = r.TwoLetterISORegionName,
                                Name = r.EnglishName

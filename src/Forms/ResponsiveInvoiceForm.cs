@@ -304,9 +304,6 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             // separators, a sign and spaces before or after the number; a currency symbol makes
             // parsing fail.
             numberStyles = NumberStyles.Number;
-
-            var customButton = new RoundedButton();
-
         }
 
         private void btnOptionalContactDetails_Click(object sender, EventArgs e)

@@ -50,9 +50,9 @@ public static class ZugferdMapping
         if (buyer.EndpointID?.Value != null)
             desc.SetBuyerElectronicAddress(buyer.EndpointID.Value, ElectronicAddressSchemeIdentifiers.ElectronicMailSmtp);
 
-        // As in PrepareXRechnung: 59 is SEPA direct debit, every other code carries a payee account.
+        // As in PrepareXRechnung: SEPA direct debit (59) names a mandate, every other code carries a payee account.
         var means = invoice.PaymentMeans;
-        if (means.PaymentMeansCode == 59)
+        if ((PaymentMeansTypeCodes)means.PaymentMeansCode == PaymentMeansTypeCodes.SEPADirectDebit)
         {
             desc.SetPaymentMeansSepaDirectDebit(sellerIds.FirstOrDefault(p => p.ID?.schemeID == "SEPA")?.ID?.Value,
                 means.PaymentMandate?.ID?.Value);
