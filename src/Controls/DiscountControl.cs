@@ -14,7 +14,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
 {
     public partial class DiscountControl : UserControl
     {
-        private NumberFormatInfo numberFormatPrecision;
+        private NumberFormatInfo numberFormat;
         private NumberStyles numberStyles;
 
         public DiscountControl()
@@ -23,7 +23,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             assignResource();
             // This captures the thread culture at construction time, so decimal and group
             // separators follow that culture.
-            numberFormatPrecision = Thread.CurrentThread.CurrentCulture.NumberFormat;
+            numberFormat = Thread.CurrentThread.CurrentCulture.NumberFormat;
             numberStyles = NumberStyles.Number;
         }
 
@@ -52,9 +52,9 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
                 decimal.TryParse(txtDiscPercentage.Text, out _))
             {
                 var basicAmount = Decimal.Parse(txtDiscbasicamtNET.Text, numberStyles,
-                    numberFormatPrecision);
+                    numberFormat);
                 var percentage = Decimal.Parse(txtDiscPercentage.Text, numberStyles,
-                    numberFormatPrecision);
+                    numberFormat);
                 // Rounded to cents half away from zero before it is shown and stored, so the
                 // displayed amount and TotalNet always agree. Example: 123.45 * 7.5 / 100 =
                 // 9.25875, stored as 9.26.

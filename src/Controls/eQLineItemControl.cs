@@ -13,7 +13,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
 {
     public partial class eQLineItemControl : UserControl
 	{
-		NumberFormatInfo numberFormatPrecision;
+		NumberFormatInfo numberFormat;
 		NumberStyles numberStyles;
 		public eQLineItemControl()
 		{
@@ -22,7 +22,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             assignResource();
             // The culture is captured once at construction. A later culture change does not affect
             // parsing here.
-            numberFormatPrecision = Thread.CurrentThread.CurrentCulture.NumberFormat;
+            numberFormat = Thread.CurrentThread.CurrentCulture.NumberFormat;
             numberStyles = NumberStyles.Number;
         }
 
@@ -88,8 +88,8 @@ namespace talvaVex.BRIDENIX.xRechnung.Controls
             // styles, so text that passes here parses below.
             if (txtItemQuantity.Text.Length > 0 && decimal.TryParse(txtItemQuantity.Text, out _) && txtUnitPriceNet.Text.Length > 0 && decimal.TryParse(txtUnitPriceNet.Text, out _))
             {
-                var quantity = decimal.Parse(txtItemQuantity.Text, numberStyles, numberFormatPrecision);
-                var unitpricenet = decimal.Parse(txtUnitPriceNet.Text, numberStyles, numberFormatPrecision);
+                var quantity = decimal.Parse(txtItemQuantity.Text, numberStyles, numberFormat);
+                var unitpricenet = decimal.Parse(txtUnitPriceNet.Text, numberStyles, numberFormat);
                 var totalnet = quantity * unitpricenet;
                 txtTotPrice.Text = totalnet.ToString("n2");
                 decimal vatamount = 0;

@@ -97,8 +97,8 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             else
                 errorProvider.SetError(txtPlace, "");
 
-            Regex rg = new Regex(@"^(([^<>()[\]\\.,;:\s@\""]+(\.[^<>()[\]\\.,;:\s@\""]+)*)|(\"".+\""))@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\])|(([a-zA-Z\-0-9]+\.)+[a-zA-Z]{2,}))$", RegexOptions.Compiled);
-            if (!rg.IsMatch(txtEmail.Text))
+            Regex emailRegex = new Regex(@"^(([^<>()[\]\\.,;:\s@\""]+(\.[^<>()[\]\\.,;:\s@\""]+)*)|(\"".+\""))@((\[[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\.[0-9]{1,3}\])|(([a-zA-Z\-0-9]+\.)+[a-zA-Z]{2,}))$", RegexOptions.Compiled);
+            if (!emailRegex.IsMatch(txtEmail.Text))
             {
                 errorProvider.SetError(txtEmail, Resources.Resource.ValidEmail);
                 txtEmail.Focus();
@@ -178,7 +178,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             else
                 errorProvider.SetError(txtBillContact, "");
 
-            if (!rg.IsMatch(txtBillEmail.Text))
+            if (!emailRegex.IsMatch(txtBillEmail.Text))
             {
                 errorProvider.SetError(txtBillEmail, Resources.Resource.ValidEmail);
                 txtBillEmail.Focus();

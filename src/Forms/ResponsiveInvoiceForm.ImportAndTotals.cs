@@ -228,14 +228,14 @@ public partial class ResponsiveInvoiceForm : Form
                 foreach (InvoiceLine invoiceLine in invoiceObj.InvoiceLine)
                 {
                     //add invoice line control
-                    eQLineItemControl invoiceItemTbleRow = new eQLineItemControl();
+                    eQLineItemControl invoiceItemRow = new eQLineItemControl();
 
-                    invoiceItemTbleRow.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                    invoiceItemTbleRow.AutoSize = true;
-                    invoiceItemTbleRow.Location = new System.Drawing.Point(6, invoicePointY);
-                    invoiceItemTbleRow.Name = "InvoiceItemControl";
-                    invoiceItemTbleRow.Size = new Size(625, 38);
-                    invoiceItemTbleRow.TabIndex = 10;
+                    invoiceItemRow.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                    invoiceItemRow.AutoSize = true;
+                    invoiceItemRow.Location = new System.Drawing.Point(6, invoicePointY);
+                    invoiceItemRow.Name = "InvoiceItemControl";
+                    invoiceItemRow.Size = new Size(625, 38);
+                    invoiceItemRow.TabIndex = 10;
 
                     xRechnungItemCalcModel item = new xRechnungItemCalcModel()
                     {
@@ -246,37 +246,37 @@ public partial class ResponsiveInvoiceForm : Form
                     xRechnungCalcModel.Items.Add(item);
                     // The Tag holds the same object that was added to Items, so the row and the
                     // calculation model share one instance.
-                    invoiceItemTbleRow.Tag = item;
-                    flowLayoutPanelInvoice.Controls.Add(invoiceItemTbleRow);
+                    invoiceItemRow.Tag = item;
+                    flowLayoutPanelInvoice.Controls.Add(invoiceItemRow);
 
-                    foreach (var itm in ((ComboBox)invoiceItemTbleRow.Controls.Find("cmbUnit", true)[0]).Items
+                    foreach (var itm in ((ComboBox)invoiceItemRow.Controls.Find("cmbUnit", true)[0]).Items
                                  .OfType<KeyValuePair<string, string>>().ToList())
                     {
                         // The unit is matched by unit code. An unknown code leaves the combo's
                         // default.
                         if (itm.Key == invoiceLine.InvoicedQuantity.unitCode)
                         {
-                            ((ComboBox)invoiceItemTbleRow.Controls.Find("cmbUnit", true)[0]).SelectedItem = itm;
+                            ((ComboBox)invoiceItemRow.Controls.Find("cmbUnit", true)[0]).SelectedItem = itm;
 
                             break;
                         }
                     }
 
-                    ((TextBox)invoiceItemTbleRow.Controls.Find("txtItemNo", true)[0]).Text =
+                    ((TextBox)invoiceItemRow.Controls.Find("txtItemNo", true)[0]).Text =
                         invoiceLine.Item?.SellersItemIdentification?.ID?.Value;
-                    ((TextBox)invoiceItemTbleRow.Controls.Find("txtDesignation", true)[0]).Text =
+                    ((TextBox)invoiceItemRow.Controls.Find("txtDesignation", true)[0]).Text =
                         invoiceLine.Item?.Name;
-                    ((TextBox)invoiceItemTbleRow.Controls.Find("txtItemQuantity", true)[0]).Text =
+                    ((TextBox)invoiceItemRow.Controls.Find("txtItemQuantity", true)[0]).Text =
                         invoiceLine.InvoicedQuantity?.Value.ToString();
-                    ((TextBox)invoiceItemTbleRow.Controls.Find("txtUnitPriceNet", true)[0]).Text =
+                    ((TextBox)invoiceItemRow.Controls.Find("txtUnitPriceNet", true)[0]).Text =
                         invoiceLine.Price?.PriceAmount?.Value.ToString();
-                    ((TextBox)invoiceItemTbleRow.Controls.Find("txtDescription", true)[0]).Text =
+                    ((TextBox)invoiceItemRow.Controls.Find("txtDescription", true)[0]).Text =
                         invoiceLine.Item?.Description;
-                    ((ComboBox)invoiceItemTbleRow.Controls.Find("cmbVAT", true)[0]).SelectedItem =
+                    ((ComboBox)invoiceItemRow.Controls.Find("cmbVAT", true)[0]).SelectedItem =
                         invoiceLine.Item?.ClassifiedTaxCategory?.Percent.ToString();
 
                     // Called after all fields of the row are set.
-                    invoiceItemTbleRow.CalculateLineItemTotalPrice();
+                    invoiceItemRow.CalculateLineItemTotalPrice();
 
                     invoicePointY = invoicePointY + 350;
                 }
@@ -294,14 +294,14 @@ public partial class ResponsiveInvoiceForm : Form
                     foreach (AllowanceCharge invoicediscount in invoiceObj.AllowanceCharge)
                     {
                         //add invoice Discount line control
-                        DiscountControl invoiceDscntTblRow = new DiscountControl();
+                        DiscountControl discountRow = new DiscountControl();
 
-                        invoiceDscntTblRow.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                        invoiceDscntTblRow.AutoSize = true;
-                        invoiceDscntTblRow.Location = new System.Drawing.Point(6, discountPointY);
-                        invoiceDscntTblRow.Name = "DiscountControl";
-                        invoiceDscntTblRow.Size = new Size(625, 38);
-                        invoiceDscntTblRow.TabIndex = 10;
+                        discountRow.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+                        discountRow.AutoSize = true;
+                        discountRow.Location = new System.Drawing.Point(6, discountPointY);
+                        discountRow.Name = "DiscountControl";
+                        discountRow.Size = new Size(625, 38);
+                        discountRow.TabIndex = 10;
 
                         // Like line items, each discount row's Tag is the same object that is
                         // added to Discounts.
@@ -309,55 +309,55 @@ public partial class ResponsiveInvoiceForm : Form
                         {
                             Id = Guid.NewGuid()
                         };
-                        invoiceDscntTblRow.Tag = discount;
-                        flowLayoutPanelDiscount.Controls.Add(invoiceDscntTblRow);
+                        discountRow.Tag = discount;
+                        flowLayoutPanelDiscount.Controls.Add(discountRow);
 
 
                         discountPointY = discountPointY + 350;
 
                         xRechnungCalcModel.Discounts.Add(discount);
 
-                        ((TextBox)invoiceDscntTblRow.Controls.Find("txtDiscbasicamtNET", true)[0]).Text =
+                        ((TextBox)discountRow.Controls.Find("txtDiscbasicamtNET", true)[0]).Text =
                             invoicediscount.BaseAmount?.Value.ToString("N2");
-                        ((TextBox)invoiceDscntTblRow.Controls.Find("txtDiscPercentage", true)[0]).Text =
+                        ((TextBox)discountRow.Controls.Find("txtDiscPercentage", true)[0]).Text =
                             invoicediscount.MultiplierFactorNumeric.ToString();
-                        ((TextBox)invoiceDscntTblRow.Controls.Find("txtDiscAmountNET", true)[0]).Text =
+                        ((TextBox)discountRow.Controls.Find("txtDiscAmountNET", true)[0]).Text =
                             invoicediscount.Amount.ToString();
-                        ((TextBox)invoiceDscntTblRow.Controls.Find("txtDiscReason", true)[0]).Text =
+                        ((TextBox)discountRow.Controls.Find("txtDiscReason", true)[0]).Text =
                             invoicediscount.AllowanceChargeReason;
-                        ((ComboBox)invoiceDscntTblRow.Controls.Find("cmbDiscVAT", true)[0]).SelectedItem =
+                        ((ComboBox)discountRow.Controls.Find("cmbDiscVAT", true)[0]).SelectedItem =
                             invoicediscount.TaxCategory?.Percent.ToString();
-                        ((CheckBox)invoiceDscntTblRow.Controls.Find("chkChangeBasicAmt", true)[0]).Checked =
+                        ((CheckBox)discountRow.Controls.Find("chkChangeBasicAmt", true)[0]).Checked =
                             invoicediscount.ChargeIndicator;
 
-                        invoiceDscntTblRow.CalculateDiscountPrice();
+                        discountRow.CalculateDiscountPrice();
                     }
                 }
 
                 //populate for invoice tax summary
                 if (invoiceObj.TaxTotal != null && invoiceObj.TaxTotal.TaxSubtotal.Count() > 0)
                 {
-                    foreach (TaxTotalTaxSubtotal tax_total_data in invoiceObj.TaxTotal.TaxSubtotal)
+                    foreach (TaxTotalTaxSubtotal taxSubtotal in invoiceObj.TaxTotal.TaxSubtotal)
                     {
                         // Only 19 and 7 have their own summary rows. Any other rate fills the 0
                         // row, and if there are several such rates the last one wins.
-                        if (tax_total_data.TaxCategory.Percent == 19)
+                        if (taxSubtotal.TaxCategory.Percent == 19)
                         {
-                            txtVAT19.Text = tax_total_data.TaxCategory.Percent.ToString();
-                            txtTotalNET19.Text = tax_total_data.TaxableAmount.Value.ToString("N2");
-                            txtAmtVAT19.Text = tax_total_data.TaxAmount.Value.ToString("N2");
+                            txtVAT19.Text = taxSubtotal.TaxCategory.Percent.ToString();
+                            txtTotalNET19.Text = taxSubtotal.TaxableAmount.Value.ToString("N2");
+                            txtAmtVAT19.Text = taxSubtotal.TaxAmount.Value.ToString("N2");
                         }
-                        else if (tax_total_data.TaxCategory.Percent == 7)
+                        else if (taxSubtotal.TaxCategory.Percent == 7)
                         {
-                            txtVAT7.Text = tax_total_data.TaxCategory.Percent.ToString();
-                            txtTotalNET7.Text = tax_total_data.TaxableAmount.Value.ToString("N2");
-                            txtAmtVAT7.Text = tax_total_data.TaxAmount.Value.ToString("N2");
+                            txtVAT7.Text = taxSubtotal.TaxCategory.Percent.ToString();
+                            txtTotalNET7.Text = taxSubtotal.TaxableAmount.Value.ToString("N2");
+                            txtAmtVAT7.Text = taxSubtotal.TaxAmount.Value.ToString("N2");
                         }
                         else
                         {
-                            txtVAT0.Text = tax_total_data.TaxCategory.Percent.ToString();
-                            txtTotalNET0.Text = tax_total_data.TaxableAmount.Value.ToString("N2");
-                            txtAmtVAT0.Text = tax_total_data.TaxAmount.Value.ToString("N2");
+                            txtVAT0.Text = taxSubtotal.TaxCategory.Percent.ToString();
+                            txtTotalNET0.Text = taxSubtotal.TaxableAmount.Value.ToString("N2");
+                            txtAmtVAT0.Text = taxSubtotal.TaxAmount.Value.ToString("N2");
                         }
                     }
                 }
@@ -497,7 +497,7 @@ public partial class ResponsiveInvoiceForm : Form
         // AdvanceAmount, such as the prepaid amount from an import, stays in use.
         if (!string.IsNullOrEmpty(txtAdvanceAmt.Text) && decimal.TryParse(txtAdvanceAmt.Text, out _))
         {
-            var advanceAmount = decimal.Parse(txtAdvanceAmt.Text, numberStyles, numberFormatPrecision);
+            var advanceAmount = decimal.Parse(txtAdvanceAmt.Text, numberStyles, numberFormat);
             xRechnungCalcModel.AdvanceAmount = Math.Round(advanceAmount, 2, MidpointRounding.AwayFromZero);
         }
 
@@ -519,7 +519,7 @@ public partial class ResponsiveInvoiceForm : Form
     private void txtAdvanceAmt_TextChanged(object sender, EventArgs e)
     {
         if (!string.IsNullOrEmpty(txtAdvanceAmt.Text) &&
-            decimal.TryParse(txtAdvanceAmt.Text, NumberStyles.Number, numberFormatPrecision, out var advanceAmount))
+            decimal.TryParse(txtAdvanceAmt.Text, NumberStyles.Number, numberFormat, out var advanceAmount))
         {
             xRechnungCalcModel.AdvanceAmount = Math.Round(advanceAmount, 2, MidpointRounding.AwayFromZero);// Use the parsed value
             xRechnungCalcModel.TotalAmountDue = this.xRechnungCalcModel.TotalGross - this.xRechnungCalcModel.AdvanceAmount;

@@ -302,11 +302,11 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 // A null SelectedItem converts to 0, which yields tax category "Z" with 0 percent;
                 // any non-zero rate is category "S". Convert.ToByte for Percent throws for values
                 // outside 0 to 255.
-                int VatRateId = Convert.ToInt16((dcItem.Controls.Find("cmbDiscVAT", true)[0] as ComboBox).SelectedItem);
+                int vatRate = Convert.ToInt16((dcItem.Controls.Find("cmbDiscVAT", true)[0] as ComboBox).SelectedItem);
 
                 // Amounts are rounded half away from zero, so 2.345 becomes 2.35, where the
                 // default banker's rounding would give 2.34. MultiplierFactorNumeric is parsed
-                // with the current culture rather than numberFormatPrecision. Every Find(...)[0]
+                // with the current culture rather than numberFormat. Every Find(...)[0]
                 // expects the child control to exist with the given type. A missing one throws
                 // IndexOutOfRangeException, and a different type gives null and then
                 // NullReferenceException.
@@ -320,21 +320,21 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                     Convert.ToDecimal((dcItem.Controls.Find("txtDiscPercentage", true)[0] as TextBox).Text),
                     Amount = new()
                     {
-                        Value = Math.Round(Convert.ToDecimal((dcItem.Controls.Find("txtDiscAmountNET", true)[0] as TextBox).Text, numberFormatPrecision), 2, MidpointRounding.AwayFromZero),
+                        Value = Math.Round(Convert.ToDecimal((dcItem.Controls.Find("txtDiscAmountNET", true)[0] as TextBox).Text, numberFormat), 2, MidpointRounding.AwayFromZero),
                         currencyID = "EUR",
                     },
                     BaseAmount = new()
                     {
-                        Value = Math.Round(Convert.ToDecimal((dcItem.Controls.Find("txtDiscbasicamtNET", true)[0] as TextBox).Text, numberFormatPrecision), 2, MidpointRounding.AwayFromZero),
+                        Value = Math.Round(Convert.ToDecimal((dcItem.Controls.Find("txtDiscbasicamtNET", true)[0] as TextBox).Text, numberFormat), 2, MidpointRounding.AwayFromZero),
                         currencyID = "EUR"
                     },
                     TaxCategory = new()
                     {
                         ID = new()
                         {
-                            Value = VatRateId == 0? "Z" : "S"
+                            Value = vatRate == 0? "Z" : "S"
                         },
-                        Percent = Convert.ToByte(VatRateId),
+                        Percent = Convert.ToByte(vatRate),
                         TaxScheme = new()
                         {
                             ID = new()
@@ -351,9 +351,9 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
 
             #region VAT
             // Each amount goes through ToString("N2") and back through Convert.ToDecimal with
-            // numberFormatPrecision, which rounds it to two decimals. For example, 1234.567
+            // numberFormat, which rounds it to two decimals. For example, 1234.567
             // becomes "1.234,57" under de-DE and parses to 1234.57. The round trip holds only
-            // while numberFormatPrecision accepts the group and decimal separators that N2 writes
+            // while numberFormat accepts the group and decimal separators that N2 writes
             // in the current culture. Only rates with a positive net total get a subtotal; a zero
             // or negative net at a rate is left out.
             var taxSubtotals = new List<TaxTotalTaxSubtotal>();
@@ -380,12 +380,12 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                     TaxableAmount = new()
                     {
                         currencyID = "EUR",
-                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT19.TotalNet.ToString("N2"), numberFormatPrecision)
+                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT19.TotalNet.ToString("N2"), numberFormat)
                     },
                     TaxAmount = new()
                     {
                         currencyID = "EUR",
-                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT19.TotalVAT.ToString("N2"), numberFormatPrecision)
+                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT19.TotalVAT.ToString("N2"), numberFormat)
                     }
                 });
             }
@@ -413,12 +413,12 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                     TaxableAmount = new()
                     {
                         currencyID = "EUR",
-                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT07.TotalNet.ToString("N2"), numberFormatPrecision)
+                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT07.TotalNet.ToString("N2"), numberFormat)
                     },
                     TaxAmount = new()
                     {
                         currencyID = "EUR",
-                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT07.TotalVAT.ToString("N2"), numberFormatPrecision)
+                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT07.TotalVAT.ToString("N2"), numberFormat)
                     }
                 });
             }
@@ -446,12 +446,12 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                     TaxableAmount = new()
                     {
                         currencyID = "EUR",
-                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT00.TotalNet.ToString("N2"), numberFormatPrecision)
+                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT00.TotalNet.ToString("N2"), numberFormat)
                     },
                     TaxAmount = new()
                     {
                         currencyID = "EUR",
-                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT00.TotalVAT.ToString("N2"), numberFormatPrecision)
+                        Value = Convert.ToDecimal(xRechnungCalcModel.VAT00.TotalVAT.ToString("N2"), numberFormat)
                     }
                 });
             }
@@ -462,7 +462,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 TaxAmount = new()
                 {
                     currencyID = "EUR",
-                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalVat.ToString("N2"), numberFormatPrecision)
+                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalVat.ToString("N2"), numberFormat)
                 },
                 TaxSubtotal = taxSubtotals.ToArray(),
             };
@@ -475,32 +475,32 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 LineExtensionAmount = new()
                 {
                     currencyID = "EUR",
-                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalSum.ToString("N2"), numberFormatPrecision)
+                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalSum.ToString("N2"), numberFormat)
                 },
                 TaxExclusiveAmount = new()
                 {
                     currencyID = "EUR",
-                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalNet.ToString("N2"), numberFormatPrecision)
+                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalNet.ToString("N2"), numberFormat)
                 },
                 TaxInclusiveAmount = new()
                 {
                     currencyID = "EUR",
-                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalGross.ToString("N2"), numberFormatPrecision)
+                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalGross.ToString("N2"), numberFormat)
                 },
                 AllowanceTotalAmount = new()
                 {
                     currencyID = "EUR",
-                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalDiscount.ToString("N2"), numberFormatPrecision)
+                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalDiscount.ToString("N2"), numberFormat)
                 },
                 PrepaidAmount = new()
                 {
                     currencyID = "EUR",
-                    Value = Convert.ToDecimal(xRechnungCalcModel.AdvanceAmount.ToString("N2"), numberFormatPrecision)
+                    Value = Convert.ToDecimal(xRechnungCalcModel.AdvanceAmount.ToString("N2"), numberFormat)
                 },
                 PayableAmount = new()
                 {
                     currencyID = "EUR",
-                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalAmountDue.ToString("N2"), numberFormatPrecision)
+                    Value = Convert.ToDecimal(xRechnungCalcModel.TotalAmountDue.ToString("N2"), numberFormat)
                 }
             };
 
@@ -515,7 +515,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                 // The same rule applies as for discounts: a null selection gives 0 and category
                 // "Z". Quantity is parsed with the current culture, and unitCode is null when no
                 // unit is selected.
-                int VatRateId = Convert.ToInt32((item.Controls.Find("cmbVAT", true)[0] as ComboBox).SelectedItem);
+                int vatRate = Convert.ToInt32((item.Controls.Find("cmbVAT", true)[0] as ComboBox).SelectedItem);
                 InvoiceLine invoiceLine = new InvoiceLine()
                 {
                     ID = new()
@@ -530,7 +530,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                     },
                     LineExtensionAmount = new()
                     {
-                        Value = Math.Round(Convert.ToDecimal((item.Controls.Find("txtTotPrice", true)[0] as TextBox).Text, numberFormatPrecision), 2, MidpointRounding.AwayFromZero),
+                        Value = Math.Round(Convert.ToDecimal((item.Controls.Find("txtTotPrice", true)[0] as TextBox).Text, numberFormat), 2, MidpointRounding.AwayFromZero),
                         currencyID = "EUR"
                     },
                     Item = new()
@@ -548,9 +548,9 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                         {
                             ID = new()
                             {
-                                Value = VatRateId == 0 ? "Z" : "S"
+                                Value = vatRate == 0 ? "Z" : "S"
                             },
-                            Percent = Convert.ToByte(VatRateId),
+                            Percent = Convert.ToByte(vatRate),
                             TaxScheme = new()
                             {
                                 ID = new()
@@ -564,7 +564,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
                     {
                         PriceAmount = new()
                         {
-                            Value = Math.Round(Convert.ToDecimal((item.Controls.Find("txtUnitPriceNet", true)[0] as TextBox).Text, numberFormatPrecision), 2, MidpointRounding.AwayFromZero),
+                            Value = Math.Round(Convert.ToDecimal((item.Controls.Find("txtUnitPriceNet", true)[0] as TextBox).Text, numberFormat), 2, MidpointRounding.AwayFromZero),
                             currencyID = "EUR"
                         },
 

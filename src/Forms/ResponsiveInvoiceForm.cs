@@ -22,7 +22,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
         private Form _startForm;
         private string _currentLanguage;
         private CultureInfo _currentCulture;
-        NumberFormatInfo numberFormatPrecision;
+        NumberFormatInfo numberFormat;
         NumberStyles numberStyles;
 
         private IContainer components;
@@ -299,7 +299,7 @@ namespace talvaVex.BRIDENIX.xRechnung.Forms
             // The number format comes from the culture set just above, so the separators follow
             // the language. With "de-DE", "1.234,56" reads as 1234.56. With "en-US", the same text
             // is refused, because the thousands separator there is a comma.
-            numberFormatPrecision = Thread.CurrentThread.CurrentCulture.NumberFormat;
+            numberFormat = Thread.CurrentThread.CurrentCulture.NumberFormat;
             // These are the default styles of decimal.TryParse: digits, the decimal point, thousands
             // separators, a sign and spaces before or after the number; a currency symbol makes
             // parsing fail.
